@@ -15,10 +15,9 @@ public class İntro : MonoBehaviour
         alpha += fadeDir * fadeSpeed * Time.deltaTime;
         // Clamping is what lets alpha equal exactly 1, which Update's check needs.
         alpha = Mathf.Clamp01(alpha);
-        var _p1 = alpha;
-        var _p0 = GUI.color;
-        _p0.a = _p1;
-        GUI.color = _p0;
+        var color = GUI.color;
+        color.a = alpha;
+        GUI.color = color;
         GUI.depth = drawDepth;
         GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), fadeTexture);
     }
